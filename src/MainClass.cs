@@ -20,6 +20,8 @@ namespace FTPRushDesktop.Wpf
 		public static void Main(string[] args)
 		{
 			FTPRushCore.Rush.Initialize(FTPRushCore.DeviceOS.Windows);
+			Rush.FileHelper = new FileHelper();
+			Rush.FilePicker = new FilePicker();
 
 			// Styles must be registered before any form is built so that toolbars tagged "icons"
 			// pick them up.

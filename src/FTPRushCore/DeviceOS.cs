@@ -1,0 +1,7 @@
+namespace FTPRushCore
+{
+	public enum DeviceOS
+	{
+		Windows
+	}
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace FTPRushCore
+{
+	public interface IFilePicker
+	{
+		Task<string> PickFile(string location);
+	}
+}

@@ -1,0 +1,6 @@
+namespace FTPRushCore
+{
+	public class UploadParam
+	{
+	}
+}
