@@ -1,6 +1,7 @@
 using System;
 using Eto.Forms;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Documents;
 using Microsoft.VisualBasic.FileIO;
 using System.Threading.Tasks;
@@ -60,7 +61,7 @@ namespace FTPRushDesktop.Wpf
 
 		public string GetBaseUrl()
 		{
-			return "file:///android_asset/help/help.html";
+			return new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "help", "help.html")).AbsoluteUri;
 		}
 
 		public bool CheckVLCPlayerInstall()

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using FTPRushCore;
 using FTPRushDesktop.Wpf;
@@ -12,6 +13,7 @@ public class FileHelperTests
 		var start = helper.GetDefaultStartFolder();
 		Assert.StartsWith(helper.GetSettingFolder(), start);
 		Assert.EndsWith("/", start);
+		Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "help", "help.html"), new Uri(helper.GetBaseUrl()).LocalPath);
 
 		var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		var file = Path.Combine(folder, "a.txt");
