@@ -75,10 +75,7 @@ namespace FTPRushDesktop.Wpf
 
 		public async Task<List<UploadParam>> GetImageAsync()
 		{
-			var sos = new List<UploadParam>()
-			{
-			};
-			return sos;
+			return new List<UploadParam>();
 		}
 
 		public void DeleteFile(string filename)
