@@ -19,7 +19,7 @@ namespace FTPRushDesktop.Wpf
 		[STAThread]
 		public static void Main(string[] args)
 		{
-			FTPRushCore.Rush.Initialize(FTPRushCore.DeviceOS.Windows);
+			Rush.Initialize(DeviceOS.Windows);
 			Rush.FileHelper = new FileHelper();
 			Rush.FilePicker = new FilePicker();
 
